@@ -73,7 +73,6 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
-            component.gameObject = this;
             components.Add(component);
             return component;
         }
@@ -113,12 +112,6 @@ namespace UnityEngine
 
     public class Component
     {
-        public GameObject gameObject;
-
-        public Transform transform
-        {
-            get { return gameObject.transform; }
-        }
     }
 
     public class AudioSource : Component
@@ -153,8 +146,8 @@ namespace UnityEngine
 
         private static List<Waiting> waiting = new List<Waiting>();
 
-        /// <summary>Seconds on the stand-in's clock, which only AdvanceFrame moves.</summary>
-        public static float time;
+        // seconds on the stand-in's clock, which only AdvanceFrame moves
+        private static float time;
 
         /// <summary>Coroutines that wait on the clock.</summary>
         public static int WaitingCoroutines
