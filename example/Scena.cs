@@ -8,7 +8,7 @@ using UnityEngine;
 
 public class Scena
 {
-    public const float Klatka = 0.05f;
+    private const float Klatka = 0.05f;
 
     public Store StoreS;
     public Org OrgS;
@@ -18,27 +18,27 @@ public class Scena
     private static FieldInfo[] pola = typeof(Store).GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
 
     // the scene's values, by id 0 to 32
-    public static float[] Ceny = { 0,
+    private static float[] Ceny = { 0,
         0, 200, 300, 400, 500, 600, 800, 1000, 1200, 1500,
         100, 250, 400, 150, 200, 120, 120, 300, 300, 0,
         500, 800, 1500, 700, 1200, 2000, 2500, 0, 0, 0, 0, 0 };
-    public static float[] CenyUnlock = { 0,
+    private static float[] CenyUnlock = { 0,
         0, 400, 600, 800, 1000, 1200, 1600, 2000, 2400, 3000,
         200, 500, 800, 300, 400, 240, 240, 600, 600, 0,
         1000, 1600, 3000, 1400, 2400, 4000, 5000, 0, 0, 0, 0, 0 };
-    public static float[] CenyUnlockAndroid = { 0,
+    private static float[] CenyUnlockAndroid = { 0,
         0, 2, 3, 4, 5, 6, 8, 10, 12, 15,
         1, 3, 4, 2, 2, 1, 1, 3, 3, 0,
         5, 8, 15, 7, 12, 20, 25, 0, 0, 0, 0, 0 };
-    public static int[] Poziomy = { 0,
+    private static int[] Poziomy = { 0,
         0, 0, 2, 3, 4, 5, 6, 7, 8, 9,
         0, 2, 4, 1, 3, 2, 2, 5, 6, 0,
         1, 3, 5, 2, 4, 6, 8, 0, 0, 0, 0, 0 };
-    public static int[] Misje = { 0,
+    private static int[] Misje = { 0,
         0, 0, 0, 0, 0, 0, 1, 2, 3, 4,
         0, 0, 0, 0, 0, 0, 0, 2, 3, 0,
         0, 0, 0, 0, 0, 3, 4, 0, 0, 0, 0, 0 };
-    public static int[] NaStale = { 21, 22, 23, 24, 25, 26, 27 };
+    private static int[] NaStale = { 21, 22, 23, 24, 25, 26, 27 };
 
     public Scena(float coins, float androidCoins, int level, int misje, bool android, bool lite)
     {
