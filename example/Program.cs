@@ -8,7 +8,6 @@ public static class Program
 {
     public static void Main(string[] args)
     {
-        CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         float[] liczby = new float[4];
         for (int i = 0; i < 4 && i < args.Length; i++)
