@@ -1458,7 +1458,7 @@ public class Store : MonoBehaviour
     }
 
     /// <summary>
-    /// Marks item id as the chosen one and clears every other choice, except items listed in
+    /// Marks item id as the chosen one and clears other choices by its category, except those in
     /// ObjOdbloNaStale, which stay selected. It then shows only the GotIt badge and saves
     /// ownership, selection and coins. The comparison i == id is float against int, so id must hold
     /// a whole number.
@@ -1466,8 +1466,8 @@ public class Store : MonoBehaviour
     public virtual void SelectedGotIt(float id)
     {
         bool prawda = true;
-        // Unlike the purchase methods, this loop has no id <= 10 split. Picking any item here
-        // clears selections in every category, not only its own.
+        // Uses the same category rule as the purchase methods: an outfit (id <= 10) clears
+        // every non-permanent selection, a power-up or upgrade only those above 10.
         for (int i = 0; i <= OrgS.WybranySPlayerObj.Length - 1; i++)
             if (i == id)
                 OrgS.WybranySPlayerObj[(int)id] = true;
@@ -1482,7 +1482,7 @@ public class Store : MonoBehaviour
                 }
                 // Items in ObjOdbloNaStale are never cleared here. The else branch only sets id
                 // again, which the i == id pass already did.
-                if (!TestOdNOwaDob)
+                if (!TestOdNOwaDob && (id <= 10 || i > 10))
                     OrgS.WybranySPlayerObj[i] = false;
                 else
                     OrgS.WybranySPlayerObj[(int)id] = true;

@@ -183,6 +183,11 @@ public class StoreTests
         Assert.Equal(800f, PlayerPrefs.GetFloat("TotalCoins"));
         // a hidden button cannot be tapped
         Assert.Equal("BtnSelectObj is not shown", s.Akcja("select"));
+        // a power-up keeps the worn outfit and clears the other power-up
+        Rob(s, "2", "buy", "next", "buy", "prev", "select");
+        Assert.True(s.OrgS.WybranySPlayerObj[1]);
+        Assert.True(s.OrgS.WybranySPlayerObj[11]);
+        Assert.False(s.OrgS.WybranySPlayerObj[12]);
     }
 
     [Fact]
@@ -288,7 +293,7 @@ public class StoreTests
         Assert.False(s.OrgS.WybranySPlayerObj[1]);
         Assert.False(s.OrgS.WybranySPlayerObj[13]);
         Assert.True(s.OrgS.WybranySPlayerObj[21]);
-        // a permanent item shows GotIt once owned, and select clears even other categories
+        // a permanent item shows GotIt once owned, and select keeps it while clearing the other outfit
         Rob(s, "3");
         Pokazuje(s, "GotIt");
         Rob(s, "1", "prev", "select");
