@@ -1980,9 +1980,11 @@ public class Store : MonoBehaviour
                 // too low or missions are lacking.
                 if (!OrgS.StorePlayerObj[x] && !OrgS.Obj1ExUnLock[x] || !OrgS.StorePlayerObj[x] && OrgS.ObjExLvlMision[x] > Org.instance.AchivSkryp.LvlMision)
                 {
-                    UnlockEarly.SetActive(true);
+                    UnlockEarly.SetActive(!OrgS.AndroidWer);
+                    UnlockErlAndroid.SetActive(OrgS.AndroidWer);
 
                     cenaUnlockEarly.text = CenaUnlockLevelsTab[x].ToString();
+                    cenaUnlockEarlyAndroid.text = CenaAndroidUnlockLevelsTab[x].ToString();
 
                     BtnKupObj.SetActive(true);
                     LExpLock.SetActive(true);

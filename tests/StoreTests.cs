@@ -233,7 +233,11 @@ public class StoreTests
     public void EarlyUnlockWithAndroidCoinsOnAndroid()
     {
         Scena s = Nowa(5000, 0, 0, true, false, 4);
-        Rob(s, "next", "next", "buy");
+        Rob(s, "next", "next");
+        Pokazuje(s, "UnlockErlAndroid");
+        NiePokazuje(s, "UnlockEarly");
+        Assert.Equal("3", s.StoreS.cenaUnlockEarlyAndroid.text);
+        Rob(s, "buy");
         Assert.True(s.OrgS.StorePlayerObj[3]);
         Assert.True(s.OrgS.WybranySPlayerObj[3]);
         Assert.Equal(1f, s.OrgS.TotalAndroidCoins);
