@@ -578,8 +578,6 @@ public class Store : MonoBehaviour
     // Update is called once per frame
     public virtual void Update()
     { 
-        bool prawda = true;
-		
         Obsluga();
         // StartCoroutine runs the body at once, up to its first yield. The PlayerId changes made
         // by Obsluga in this frame are therefore handled in this same frame.
@@ -589,7 +587,7 @@ public class Store : MonoBehaviour
         StartCoroutine(BankF());
 		// Odswiez is a one-frame refresh request. It is cleared only after the coroutines have
 		// already read it.
-		if(Odswiez == prawda)
+		if(Odswiez)
 			Odswiez = false;
 		
     }
@@ -599,16 +597,14 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual void Obsluga()
     {
-        bool prawda = true;
-
         // The page switch runs only when PodstrId differs from WybrId, or when a refresh is asked
         // for. WybrId is updated inside, so the switch does not repeat every frame.
-        if (PodstrId != WybrId || Odswiez == prawda)
+        if (PodstrId != WybrId || Odswiez)
             if (PodstrId == 1)
             {
 				
 				// An open description panel is slid away before the page changes.
-				if(OpisObj.activeSelf == prawda)
+				if(OpisObj.activeSelf)
 					StartCoroutine(ZamykOpis());
 				
                 infoBtn.SetActive(true);
@@ -652,7 +648,7 @@ public class Store : MonoBehaviour
             }
             else if (PodstrId == 2)
             {
-				if(OpisObj.activeSelf == prawda)
+				if(OpisObj.activeSelf)
 					StartCoroutine(ZamykOpis());
 				
                 float e = 2.192839f;
@@ -689,7 +685,7 @@ public class Store : MonoBehaviour
             }
             else if (PodstrId == 3)
             {
-				if(OpisObj.activeSelf == prawda)
+				if(OpisObj.activeSelf)
 					StartCoroutine(ZamykOpis());
 				
                 float e = 2.192839f;
@@ -727,7 +723,7 @@ public class Store : MonoBehaviour
             }
             else if (PodstrId == 4)
             {
-				if(OpisObj.activeSelf == prawda)
+				if(OpisObj.activeSelf)
 					StartCoroutine(ZamykOpis());
 				
 				
@@ -788,7 +784,7 @@ public class Store : MonoBehaviour
 
         // The info tap places the description panel off-screen below and then slides it up, so the
         // animation always starts from the same point.
-        if (info == prawda)
+        if (info)
         {
             info = false;
             OpisObj.SetActive(true);
@@ -800,14 +796,14 @@ public class Store : MonoBehaviour
 				"islocal", true, "easetype", "easeOutQuad"));
 
         }
-        if (Select == prawda)
+        if (Select)
         {
             Select = false;
             SelectedGotIt(PlayerId);
         }
         // One Kup tap runs every purchase path in this order. Their guards mostly exclude one
         // another, and once one path sets ownership the later ones are skipped.
-        if (Kup == prawda)
+        if (Kup)
         {
             Kup = false;
             Player_GdyMojLewelExpiraneJestOkiMamkaseLubNie(PlayerId);
@@ -818,7 +814,7 @@ public class Store : MonoBehaviour
 	
 		// Paging forward may step past the last id of a page. The page coroutine sees the
 		// out-of-range id and wraps it to the first item.
-		if(Wprzod == prawda){
+		if(Wprzod){
 				Wprzod = false;
 				PlayerId ++;
 				// The position is kept per page, so switching tabs comes back to the same item.
@@ -835,7 +831,7 @@ public class Store : MonoBehaviour
 
 			// Paging back can go below the first id. The coroutines wrap it around to the last
 			// item.
-			if(WTyl == prawda){
+			if(WTyl){
 					WTyl = false;
 					PlayerId --;
 					if(PodstrId == 1)
@@ -1174,11 +1170,10 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual IEnumerator PowerupsF()
     {
-		bool prawda = true;
-		if (PlayerId != PlaIdW && PodstrId == 2 || Odswiez == prawda)
+		if (PlayerId != PlaIdW && PodstrId == 2 || Odswiez)
         {
 
-            if (Odswiez == prawda)
+            if (Odswiez)
                 ObslugaBtnowLebeliCenItd(PlayerId);
 
             // Wrap from below 11 to the last power-up, 19, mirroring the outfit wrap.
@@ -1465,7 +1460,6 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual void SelectedGotIt(float id)
     {
-        bool prawda = true;
         // Uses the same category rule as the purchase methods: an outfit (id <= 10) clears
         // every non-permanent selection, a power-up or upgrade only those above 10.
         for (int i = 0; i <= OrgS.WybranySPlayerObj.Length - 1; i++)
@@ -1505,7 +1499,7 @@ public class Store : MonoBehaviour
         Save.SaveBoolArray("WybranySPlayerObj", OrgS.WybranySPlayerObj);
 
         Save.SaveFloat("TotalCoins", OrgS.TotalCoins);
-        if (OrgS.AndroidWer == prawda)
+        if (OrgS.AndroidWer)
             Save.SaveFloat("TotalAndroidCoins", OrgS.TotalAndroidCoins);
 
     }
@@ -1515,12 +1509,10 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual IEnumerator UpgradesF()
     {
-        bool prawda = true;
-
-        if (PlayerId != PlaIdW && PodstrId == 3 || Odswiez == prawda)
+        if (PlayerId != PlaIdW && PodstrId == 3 || Odswiez)
         {
 
-            if (Odswiez == prawda)
+            if (Odswiez)
                 ObslugaBtnowLebeliCenItd(PlayerId);
 
             // Wrap from 20 or below to the last upgrade, 27.
@@ -1755,9 +1747,7 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual IEnumerator BankF()
     {
-		bool prawda = true;
-		
-        if (PlayerId != PlaIdW && PodstrId == 4 && OrgS.AndroidWer == false)
+        if (PlayerId != PlaIdW && PodstrId == 4 && !OrgS.AndroidWer)
         {
 
             if (PlayerId <= 30)
@@ -1857,7 +1847,7 @@ public class Store : MonoBehaviour
         }
         // The Android bank uses the same ids, positions and wrap rules. It does not touch panel1
         // to panel3.
-        if (PlayerId != PlaIdW && PodstrId == 4 && OrgS.AndroidWer == prawda)
+        if (PlayerId != PlaIdW && PodstrId == 4 && OrgS.AndroidWer)
         {
 
             if (PlayerId <= 30)
@@ -1953,7 +1943,6 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual void ObslugaBtnowLebeliCenItd(int x)
     {
-        bool prawda = true;
         if (PodstrId == 3 || PodstrId == 2 || PodstrId == 1)
         {
 
@@ -1966,7 +1955,7 @@ public class Store : MonoBehaviour
             {
                 // The buy button with its price shows only when the item is not owned, not the
                 // lite build, level-unlocked and mission-qualified.
-                if (!OrgS.StorePlayerObj[x] && !OrgS.LiteWer && OrgS.Obj1ExUnLock[x] == prawda
+                if (!OrgS.StorePlayerObj[x] && !OrgS.LiteWer && OrgS.Obj1ExUnLock[x]
 				&& OrgS.ObjExLvlMision[x] <= Org.instance.AchivSkryp.LvlMision)
                 {
                     KupLebel.SetActive(true);
@@ -2020,7 +2009,7 @@ public class Store : MonoBehaviour
                 }
                 // An owned item gets a Select button. Items in ObjOdbloNaStale show GotIt instead,
                 // since they cannot be deselected.
-                if (OrgS.StorePlayerObj[x] == prawda)
+                if (OrgS.StorePlayerObj[x])
                 {
                     bool poprostu = false;
                     for (int a = 0; a <= OrgS.ObjOdbloNaStale.Length - 1; a++)
@@ -2039,7 +2028,7 @@ public class Store : MonoBehaviour
                 }
 
             }
-            else if (OrgS.WybranySPlayerObj[x] == prawda)
+            else if (OrgS.WybranySPlayerObj[x])
                 GotIt.SetActive(true);
 
         }
@@ -2052,12 +2041,11 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual void Player_GdyMojLewelExpiraneJestOkiMamkaseLubNie(float id)
     {
-        bool prawda = true;
         // Every condition must hold to buy: enough coins, not owned, not the lite build, level
         // reached, and mission level met. Example: with 500 coins and a price of 300, the item is
         // bought and 200 coins remain.
         if (OrgS.TotalCoins >= PlayerCenaObj[(int)id] && !OrgS.StorePlayerObj[(int)id]
-		&& !OrgS.LiteWer && OrgS.Obj1ExUnLock[(int)id] == prawda && OrgS.ObjExLvlMision[(int)id] <= Org.instance.AchivSkryp.LvlMision)
+		&& !OrgS.LiteWer && OrgS.Obj1ExUnLock[(int)id] && OrgS.ObjExLvlMision[(int)id] <= Org.instance.AchivSkryp.LvlMision)
         {
             OrgS.TotalCoins = OrgS.TotalCoins - PlayerCenaObj[(int)id];
             OrgS.StorePlayerObj[(int)id] = true;
@@ -2106,7 +2094,7 @@ public class Store : MonoBehaviour
 
         }
         else if (OrgS.TotalCoins < PlayerCenaObj[(int)id] && !OrgS.StorePlayerObj[(int)id]
-		&& !OrgS.LiteWer && OrgS.Obj1ExUnLock[(int)id] == prawda)
+		&& !OrgS.LiteWer && OrgS.Obj1ExUnLock[(int)id])
             ZaMaloKasy();
 
 
@@ -2180,8 +2168,7 @@ public class Store : MonoBehaviour
     }
     public virtual void GdyToJestWersjaLite()
     {
-        bool prawda = true;
-        if (OrgS.LiteWer == prawda)
+        if (OrgS.LiteWer)
             print("Link");
     }
     /// <summary>
@@ -2190,9 +2177,8 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual void GdyAndroid_MojLewelExpjestZaMaly_gdy_mam_kase_androidowa_lub_nie(float id)
     {
-        bool prawda = true;
 		if (OrgS.TotalAndroidCoins >= CenaAndroidUnlockLevelsTab[(int)id] && !OrgS.StorePlayerObj[(int)id]
-        && OrgS.AndroidWer == prawda && !OrgS.LiteWer && !OrgS.Obj1ExUnLock[(int)id])
+        && OrgS.AndroidWer && !OrgS.LiteWer && !OrgS.Obj1ExUnLock[(int)id])
         {
 
             // The Android balance is reduced before saving. DzwiekKupowania writes
@@ -2243,7 +2229,7 @@ public class Store : MonoBehaviour
         }
 
         else if (OrgS.TotalAndroidCoins < CenaAndroidUnlockLevelsTab[(int)id] && !OrgS.StorePlayerObj[(int)id]
-        && OrgS.AndroidWer == prawda && !OrgS.LiteWer && !OrgS.Obj1ExUnLock[(int)id])
+        && OrgS.AndroidWer && !OrgS.LiteWer && !OrgS.Obj1ExUnLock[(int)id])
         {
             // Reports a shortfall of Android coins. Like the iOS path, this only happens when the
             // item is still locked by level.
@@ -2287,7 +2273,6 @@ public class Store : MonoBehaviour
     /// </summary>
     public virtual void DzwiekKupowania()
     {
-        bool prawda = true;
         ASource.audio.clip = CashSound;
         ASource.audio.Play();
 
@@ -2297,7 +2282,7 @@ public class Store : MonoBehaviour
         Save.SaveBoolArray("WybranySPlayerObj", OrgS.WybranySPlayerObj);
 
         Save.SaveFloat("TotalCoins", OrgS.TotalCoins);
-        if (OrgS.AndroidWer == prawda)
+        if (OrgS.AndroidWer)
             Save.SaveFloat("TotalAndroidCoins", OrgS.TotalAndroidCoins);
     }
 
