@@ -609,14 +609,12 @@ public class Store : MonoBehaviour
 				
                 infoBtn.SetActive(true);
                 TloCena.SetActive(true);
-                float ee = 2.192839f;
                 Vector3 pos = btnRight.transform.localPosition;
-                pos.y = ee;
+                pos.y = 2.192839f;
                 btnRight.transform.localPosition = pos;
 
-                float e = 2.192839f;
                 Vector3 pose = btnLight.transform.localPosition;
-                pose.y = e;
+                pose.y = 2.192839f;
                 btnLight.transform.localPosition = pose;
 
                 // Each page returns to the item last viewed on it. The defaults 1, 11, 21 and 32
@@ -651,14 +649,12 @@ public class Store : MonoBehaviour
 				if(OpisObj.activeSelf)
 					StartCoroutine(ZamykOpis());
 				
-                float e = 2.192839f;
                 Vector3 pos = btnRight.transform.localPosition;
-                pos.y = e;
+                pos.y = 2.192839f;
                 btnRight.transform.localPosition = pos;
 
-                float ee = 2.192839f;
                 Vector3 pose = btnLight.transform.localPosition;
-                pose.y = ee;
+                pose.y = 2.192839f;
                 btnLight.transform.localPosition = pose;
 
                 infoBtn.SetActive(true);
@@ -688,14 +684,12 @@ public class Store : MonoBehaviour
 				if(OpisObj.activeSelf)
 					StartCoroutine(ZamykOpis());
 				
-                float e = 2.192839f;
                 Vector3 pos = btnRight.transform.localPosition;
-                pos.y = e;
+                pos.y = 2.192839f;
                 btnRight.transform.localPosition = pos;
 
-                float ee = 2.192839f;
                 Vector3 pose = btnLight.transform.localPosition;
-                pose.y = ee;
+                pose.y = 2.192839f;
                 btnLight.transform.localPosition = pose;
 
                 infoBtn.SetActive(true);
@@ -728,14 +722,12 @@ public class Store : MonoBehaviour
 				
 				
 				// The bank page puts the arrow buttons at a different height from the other pages.
-				float e = 2.09526f;
                 Vector3 pos = btnRight.transform.localPosition;
-                pos.y = e;
+                pos.y = 2.09526f;
                 btnRight.transform.localPosition = pos;
 
-				float ee = 2.09526f;
                 Vector3 pose = btnLight.transform.localPosition;
-                pose.y = ee;
+                pose.y = 2.09526f;
                 btnLight.transform.localPosition = pose;
 
                 // The bank page has no price, info button, level lock or stars, so these are
@@ -788,9 +780,8 @@ public class Store : MonoBehaviour
         {
             info = false;
             OpisObj.SetActive(true);
-            float e = -1.32f;
             Vector3 pose = OpisObj.transform.localPosition;
-            pose.y = e;
+            pose.y = -1.32f;
             OpisObj.transform.localPosition = pose;
             iTween.MoveTo(OpisObj, iTween.Hash("y", -0.0550997f, "time", .2f, 
 				"islocal", true, "easetype", "easeOutQuad"));
@@ -868,9 +859,8 @@ public class Store : MonoBehaviour
 
 				yield return new WaitForSeconds(.2f);
 
-				float e = -17.10761f;
 				Vector3 pose = PlyerListfa.transform.localPosition;
-				pose.x = e;
+				pose.x = -17.10761f;
 				PlyerListfa.transform.localPosition = pose;
 				PlayerId = 10 ; 
 	    	}
@@ -1153,9 +1143,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.23f);
 
-                float e = 1.093217f;
                 Vector3 pose = PlyerListfa.transform.localPosition;
-                pose.x = e;
+                pose.x = 1.093217f;
                 PlyerListfa.transform.localPosition = pose;
                 PlayerId = 1;
 
@@ -1185,9 +1174,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.2f);
 
-                float e = -15.21483f;
                     Vector3 pose = PowerUps.transform.localPosition;
-                    pose.x = e;
+                    pose.x = -15.21483f;
                     PowerUps.transform.localPosition = pose;
                     PlayerId = 19;
 
@@ -1440,9 +1428,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.23f);
 
-                float e = 1.093217f;
                 Vector3 pose = PowerUps.transform.localPosition;
-                pose.x = e;
+                pose.x = 1.093217f;
                 PowerUps.transform.localPosition = pose;
                 PlayerId = 11;
 
@@ -1524,9 +1511,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.2f);
 
-                float e = -12.68942f;
                 Vector3 pose = Upgrades.transform.localPosition;
-                pose.x = e;
+                pose.x = -12.68942f;
                 Upgrades.transform.localPosition = pose;
                 PlayerId = 27;
 
@@ -1729,9 +1715,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.24f);
 
-                float e = 1.093217f;
                 Vector3 pose = Upgrades.transform.localPosition;
-                pose.x = e;
+                pose.x = 1.093217f;
                 Upgrades.transform.localPosition = pose;
                 PlayerId = 21;
 
@@ -1758,9 +1743,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.2f);
 
-                float e = -4.178004f;
                 Vector3 pose = BankIos.transform.localPosition;
-                pose.x = e;
+                pose.x = -4.178004f;
                 BankIos.transform.localPosition = pose;
                 PlayerId = 32;
 
@@ -1835,9 +1819,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.24f);
 
-                float e = 1.57972f;
                 Vector3 pose = BankIos.transform.localPosition;
-                pose.x = e;
+                pose.x = 1.57972f;
                 BankIos.transform.localPosition = pose;
 
                 PlayerId = 31;
@@ -1858,9 +1841,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.2f);
 
-                float e = -4.178004f;
                 Vector3 pose = BankAndroid.transform.localPosition;
-                pose.x = e;
+                pose.x = -4.178004f;
                 BankAndroid.transform.localPosition = pose;
                 PlayerId = 32;
 
@@ -1925,9 +1907,8 @@ public class Store : MonoBehaviour
 
                 yield return new WaitForSeconds(.24f);
 
-                float e = 1.57972f;
                 Vector3 pose = BankAndroid.transform.localPosition;
-                pose.x = e;
+                pose.x = 1.57972f;
                 BankAndroid.transform.localPosition = pose;
 
                 PlayerId = 31;
