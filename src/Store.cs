@@ -1454,16 +1454,16 @@ public class Store : MonoBehaviour
                 OrgS.WybranySPlayerObj[(int)id] = true;
             else
             {
-                bool TestOdNOwaDob = false;
+                bool JestNaStale = false;
 
                 for (int a = 0; a <= OrgS.ObjOdbloNaStale.Length - 1; a++)
                 {
                     if (OrgS.ObjOdbloNaStale[a] == i)
-                    TestOdNOwaDob = true;
+                    JestNaStale = true;
                 }
                 // Items in ObjOdbloNaStale are never cleared here. The else branch only sets id
                 // again, which the i == id pass already did.
-                if (!TestOdNOwaDob && (id <= 10 || i > 10))
+                if (!JestNaStale && (id <= 10 || i > 10))
                     OrgS.WybranySPlayerObj[i] = false;
                 else
                     OrgS.WybranySPlayerObj[(int)id] = true;
@@ -1992,17 +1992,17 @@ public class Store : MonoBehaviour
                 // since they cannot be deselected.
                 if (OrgS.StorePlayerObj[x])
                 {
-                    bool poprostu = false;
+                    bool JestNaStale = false;
                     for (int a = 0; a <= OrgS.ObjOdbloNaStale.Length - 1; a++)
                     {
                         if (OrgS.ObjOdbloNaStale[a] == x)
                         {
-                            poprostu = true;
+                            JestNaStale = true;
                             print("nieoDblokowywalny");
                         }
                     }
 
-                    if (!poprostu)
+                    if (!JestNaStale)
                         BtnSelectObj.SetActive(true);
                     else
                         GotIt.SetActive(true);
@@ -2038,14 +2038,14 @@ public class Store : MonoBehaviour
                     OrgS.WybranySPlayerObj[i] = true;
                 else
                 {
-                    bool TestOdNOwaDob = false;
+                    bool JestNaStale = false;
 
                     for (int a = 0; a <= OrgS.ObjOdbloNaStale.Length - 1; a++)
                     {
                         if (OrgS.ObjOdbloNaStale[a] == i)
-                            TestOdNOwaDob = true;
+                            JestNaStale = true;
                     }
-                    if (!TestOdNOwaDob)
+                    if (!JestNaStale)
                     {
                         // An outfit (id <= 10) clears every non-permanent selection. A power-up or
                         // upgrade (id > 10) clears only indices above 10. Example: buying id 14
@@ -2119,14 +2119,14 @@ public class Store : MonoBehaviour
                     OrgS.WybranySPlayerObj[i] = true;
                 else
                 {
-                    bool TestOdNOwaDob = false;
+                    bool JestNaStale = false;
 
                     for (int a = 0; a <= OrgS.ObjOdbloNaStale.Length - 1; a++)
                     {
                         if (OrgS.ObjOdbloNaStale[a] == i)
-                        TestOdNOwaDob = true;
+                        JestNaStale = true;
                     }
-                    if (!TestOdNOwaDob)
+                    if (!JestNaStale)
                     {
                         // Uses the same category rule as the normal purchase: only outfits clear
                         // the other categories.
@@ -2188,14 +2188,14 @@ public class Store : MonoBehaviour
                 else
                 {
 
-                    bool TestOdNOwaDob = false;
+                    bool JestNaStale = false;
 
                     for (int a = 0; a <= OrgS.ObjOdbloNaStale.Length - 1; a++)
                     {
                         if (OrgS.ObjOdbloNaStale[a] == i)
-                        TestOdNOwaDob = true;
+                        JestNaStale = true;
                     }
-                    if (!TestOdNOwaDob)
+                    if (!JestNaStale)
                     {
                         // Uses the same selection rule as the other purchase paths: an id above 10
                         // leaves outfit choices alone.
